@@ -266,6 +266,42 @@ namespace KelimeEzber
             this.myMp3Play = new Mp3Play();
         }
 
+        /// <summary>
+        /// Loads the selected puzzle. Only the cells that hold a letter are shown and enabled;
+        /// earlier letters, arrows and marks are cleared.
+        /// </summary>
+        private void listBox1_DoubleClick(object sender, EventArgs e)
+        {
+            string[] words;
+            string strType = "";
+
+            if (this.listBox1.SelectedItem == null)
+                return;
+
+            myCross.getNewCrossWord();
+            myCross.getNewAlistirma(this.listBox1.SelectedItem.ToString());
+
+            foreach (Control control in this.groupBox1.Controls)
+            {
+                strType = Convert.ToString(control.GetType());
+
+                if (strType == "System.Windows.Forms.Button")
+                {
+                    words = control.Name.Split(new char[] { '_' });
+                    bool bHarf = myCross.harfControl(Convert.ToInt32(words[1]), Convert.ToInt32(words[2])) != "";
+
+                    control.Text = "";
+                    ((Button)control).Image = null;
+                    control.BackColor = this.pictureBox_Sag.BackColor;
+                    control.Visible = bHarf;
+                    control.Enabled = bHarf;
+                }
+            }
+
+            this.pictureBox1.Visible = false;
+            this.label2.Text = "";
+        }
+
         private void Form_CaprazBulmaca_Closed(object sender, EventArgs e)
         {
             this.myDm.Dispose();
