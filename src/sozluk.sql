@@ -1,0 +1,43 @@
+-- The dictionary: table SOZLUK and a short list of words. The build makes the database named by
+-- dbpath from this file when it is not there yet.
+CREATE TABLE SOZLUK (
+  RecordID INTEGER PRIMARY KEY AUTOINCREMENT,
+  English TEXT COLLATE NOCASE,
+  Turkce TEXT,
+  Okunusu TEXT,
+  Definition TEXT,
+  Example TEXT,
+  KacDefaBilindi INTEGER DEFAULT 0,
+  KacDefaBilinemedi INTEGER DEFAULT 0
+);
+INSERT INTO SOZLUK (English, Turkce) VALUES
+  ('apple', 'elma'),
+  ('area', 'alan, bölge'),
+  ('ball', 'top'),
+  ('bird', 'kuş'),
+  ('book', 'kitap'),
+  ('bread', 'ekmek'),
+  ('car', 'araba'),
+  ('cat', 'kedi'),
+  ('city', 'şehir'),
+  ('dog', 'köpek'),
+  ('door', 'kapı'),
+  ('fish', 'balık'),
+  ('flower', 'çiçek'),
+  ('friend', 'arkadaş'),
+  ('green', 'yeşil'),
+  ('house', 'ev'),
+  ('lady', 'hanımefendi'),
+  ('lead', 'kurşun; yol göstermek'),
+  ('milk', 'süt'),
+  ('moon', 'ay'),
+  ('red', 'kırmızı'),
+  ('river', 'nehir'),
+  ('road', 'yol'),
+  ('school', 'okul'),
+  ('star', 'yıldız'),
+  ('sun', 'güneş'),
+  ('teacher', 'öğretmen'),
+  ('tree', 'ağaç'),
+  ('water', 'su'),
+  ('window', 'pencere');
