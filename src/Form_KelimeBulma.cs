@@ -121,9 +121,9 @@ namespace KelimeEzber
 
 					BoolYinele = false ;
 					int x = 0 ;
-					while ( i < i )
+					while ( x < i )
 					{
-						if ( this.mySozlukRecord[ i ].RecordId.ToString() != dr["RecordID"].ToString() )
+						if ( this.mySozlukRecord[ x ].RecordId.ToString() == dr["RecordID"].ToString() )
 						{
 							BoolYinele = true ;
 						}
@@ -439,9 +439,10 @@ namespace KelimeEzber
 						this.pictureBox_Yanlis.Visible = true ;
 					}
 					// A wrong choice stays unchecked and is removed from the list, so it cannot be
-					// picked again.
+					// picked again. It is removed after this event, since the list still reads the
+					// item at iIndex when the event returns.
 					e.NewValue = CheckState.Unchecked ;
-					this.checkedListBox1.Items.RemoveAt( iIndex ) ;
+					this.BeginInvoke( new MethodInvoker( delegate { this.checkedListBox1.Items.RemoveAt( iIndex ) ; } ) ) ;
 					this.bSoruCevaplandi = true ;
 				}
 			}
