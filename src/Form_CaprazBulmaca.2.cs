@@ -356,15 +356,15 @@ namespace KelimeEzber
         }
 
         /// <summary>
-        /// Reveals the solution in every cell and shows the success picture only if the flag ends
-        /// false. Each cell overwrites the flag, so its final value comes from the last cell that
-        /// sets it.
+        /// Reveals the solution in every cell and shows the success picture only when every
+        /// lettered cell was filled right: a wrong or empty cell, or a visible letterless one,
+        /// sets the flag and no cell clears it.
         /// </summary>
         private void button2_Click(object sender, EventArgs e)
         {
             string str = "";
             string[] words;
-            bool boolSonuc = true;
+            bool boolSonuc = false;
             string strType = "";
 
             foreach (Control control in this.groupBox1.Controls)
@@ -391,10 +391,6 @@ namespace KelimeEzber
                                     {
                                         control.BackColor = this.pictureBox_Asagi.BackColor;
                                         boolSonuc = true;
-                                    }
-                                    else
-                                    {
-                                        boolSonuc = false;
                                     }
                             }
                             else
