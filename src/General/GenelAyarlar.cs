@@ -160,6 +160,8 @@ namespace KelimeEzber.General
 				writer.Flush();
 				writer.Close();
 				writer=null;
+				// Written once; the finalizer's call does not write the same values again.
+				this.ChangeBilgi=false;
 			}
 		}
 		//Destructor
