@@ -201,14 +201,14 @@ namespace KelimeEzber.Tests
 			table.Rows.Add("apple", "elma", "1");
 			DataGrid grid = new DataGrid();
 			grid.DataSource = table;
-			Clipboard.SetText("kedi\tX\r\nkopek\tY");
+			Clipboard.SetText("yıldız güneş\tX\r\nçiçek öğretmen\tY");
 
 			Assert.False(funcs.Yapistir(grid, 1, 1));
 
 			Assert.Equal(3, table.Rows.Count);
 			Assert.Equal("elma", table.Rows[0]["Turkce"]);
-			Assert.Equal("kedi", table.Rows[1]["Turkce"]);
-			Assert.Equal("kopek", table.Rows[2]["Turkce"]);
+			Assert.Equal("yıldız güneş", table.Rows[1]["Turkce"]);
+			Assert.Equal("çiçek öğretmen", table.Rows[2]["Turkce"]);
 			Assert.Equal(DBNull.Value, table.Rows[2]["Kod"]);
 		}
 	}

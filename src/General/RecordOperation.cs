@@ -18,8 +18,8 @@ namespace KelimeEzber.General
 		{
 			
 			iData=Clipboard.GetDataObject();
-			if(iData.GetDataPresent(DataFormats.Text))
-				return (string)iData.GetData(DataFormats.Text) ;
+			if(iData.GetDataPresent(DataFormats.UnicodeText))
+				return (string)iData.GetData(DataFormats.UnicodeText) ;
 			else
 				return "";
 		}
