@@ -28,14 +28,14 @@ namespace KelimeEzber.Tests
 		public void BrowsesInEnglishOrderToBothEnds()
 		{
 			Sozluk first = dm.FirstRecord(null);
-			Assert.Equal("apple", first.English);
+			Assert.Equal("air", first.English);
 			Assert.Equal(1, dm.ExecuteQuery().Rows.Count);
-			Assert.Equal("area", dm.NextRecord(first).English);
+			Assert.Equal("animal", dm.NextRecord(first).English);
 			Assert.Null(dm.PrevRecord(first));
 
 			Sozluk last = dm.LastRecord(null);
-			Assert.Equal("window", last.English);
-			Assert.Equal("water", dm.PrevRecord(last).English);
+			Assert.Equal("yellow", last.English);
+			Assert.Equal("year", dm.PrevRecord(last).English);
 			Assert.Null(dm.NextRecord(last));
 		}
 
@@ -56,8 +56,8 @@ namespace KelimeEzber.Tests
 			Sozluk updated = Read("O'Neil");
 			Assert.Equal("soyadı", updated.Turkce);
 			Assert.Equal(2, updated.KacDefaBilindi);
-			Assert.Equal("O'Neil", dm.NextRecord(Read("moon")).English);
-			Assert.Equal("red", dm.NextRecord(updated).English);
+			Assert.Equal("O'Neil", dm.NextRecord(Read("nose")).English);
+			Assert.Equal("paper", dm.NextRecord(updated).English);
 		}
 
 		[Fact]

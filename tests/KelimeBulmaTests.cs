@@ -58,13 +58,16 @@ namespace KelimeEzber.Tests
 		[Fact]
 		public void QuestionHasDistinctChoicesHoldingTheAnswer()
 		{
-			Ui.MakeDb("DELETE FROM SOZLUK WHERE RecordID > 10;");
+			Ui.MakeDb();
 			form = Ui.Show<Form_KelimeBulma>();
+			NumericUpDown count = Ui.Find<NumericUpDown>(form, "numericUpDown1");
+			count.Value = count.Maximum;
+			Next();
 
 			string[] choices = Choices.Items.Cast<string>().ToArray();
 			Assert.NotEqual("", Asked);
-			Assert.Equal(10, choices.Length);
-			Assert.Equal(10, choices.Distinct().Count());
+			Assert.Equal(100, choices.Length);
+			Assert.Equal(100, choices.Distinct().Count());
 			Assert.Contains(Answer, choices);
 		}
 
