@@ -29,10 +29,18 @@ namespace KelimeEzber
                 this.label2.Text = myCross.sGetRowBilgi;
             }
 
-            // Reads the word from position 1 through 13 of the row (across) or column (down) and
-            // stops at the first empty cell. For example, letters C, A, T followed by an empty
-            // cell give "cat".
-            for (int i = 1; i < 14; i++)
+            // Reads the word that holds the cell along the row (across) or column (down): steps
+            // back to its first letter, then reads on to the first empty cell. For example, an
+            // empty cell, then C, A, T give "cat" for any of those three cells. An empty cell
+            // gives no word.
+            int iBas = (this.iYon == 0) ? iCol : iRow;
+            while ((iBas > 1) && (myCross.harfControl(iRow, iCol) != "")
+                && (((this.iYon == 0) ? myCross.harfControl(iRow, iBas - 1) : myCross.harfControl(iBas - 1, iCol)) != ""))
+            {
+                iBas--;
+            }
+
+            for (int i = iBas; i < 14; i++)
             {
                 if (this.iYon == 0)
                 {
@@ -52,10 +60,10 @@ namespace KelimeEzber
 
             // Single quotes are doubled so the word stays inside the SQL string literal. This is a
             // prefix LIKE match, and ordering by English picks the alphabetically first entry that
-            // starts with the typed letters.
+            // starts with the typed letters. An empty cell has no word, so nothing is looked up.
             myDm.sQuery = "Select top 1 * From SOZLUK where English like '" + str.Replace("'", "''") + "%' Order By English";
             myDm.sTableName = "SOZLUK";
-            tableSQL = myDm.ExecuteQuery();
+            tableSQL = (str == "") ? null : myDm.ExecuteQuery();
 
             if ((tableSQL != null) && (tableSQL.Rows.Count > 0))
             {

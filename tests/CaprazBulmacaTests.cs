@@ -102,6 +102,15 @@ namespace KelimeEzber.Tests
 
 			Cell(2, 1).PerformClick();
 			Assert.Null(Cell(1, 1).Image);
+
+			// A word after an empty cell is read from its first letter; an empty cell looks up nothing.
+			File.WriteAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "crossWord", "Test.xml"), "<Bulmaca><Bilgi> dog</Bilgi></Bulmaca>");
+			LoadPuzzle();
+			Cell(1, 3).PerformClick();
+			Cell(1, 3).PerformClick();
+			Assert.Equal("köpek", label2.Text);
+			Ui.Key(Cell(1, 4), 'g');
+			Assert.Equal("", label2.Text);
 		}
 
 		[Fact]
