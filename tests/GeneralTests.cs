@@ -52,6 +52,7 @@ namespace KelimeEzber.Tests
 			saved.Turkce = "soyadı";
 			saved.KacDefaBilindi = 2;
 			Assert.False(dm.Kaydet(saved));
+			Assert.False(dm.Kaydet(saved));
 
 			Sozluk updated = Read("O'Neil");
 			Assert.Equal("soyadı", updated.Turkce);

@@ -72,11 +72,13 @@ namespace KelimeEzber.General {
         public string getUpdateQuery() {
             if ( RecordId == 0 ) return null;
 
-            yanlisliklariEngelle();
+            // The quotes are doubled in a copy, so the record keeps its own text for the next query.
+            Sozluk s = (Sozluk)MemberwiseClone();
+            s.yanlisliklariEngelle();
 
-            string q = "Update Sozluk Set English = '" + English +
-                    "',Turkce = '" + Turkce + "',Okunusu = '" + Okunusu +
-                    "',Definition = '" + Definition + "',Example = '" + Example + "'";
+            string q = "Update Sozluk Set English = '" + s.English +
+                    "',Turkce = '" + s.Turkce + "',Okunusu = '" + s.Okunusu +
+                    "',Definition = '" + s.Definition + "',Example = '" + s.Example + "'";
 
             if ( KacDefaBilindi > 0 ) {
                 q += ", KacDefaBilindi = " + KacDefaBilindi;
@@ -89,9 +91,10 @@ namespace KelimeEzber.General {
             return q;
         }
         public string getInsertQuery() {
-            yanlisliklariEngelle();
+            Sozluk s = (Sozluk)MemberwiseClone();
+            s.yanlisliklariEngelle();
             string q = "Insert Into Sozluk(English, Turkce, Okunusu, Definition, Example, KacDefaBilindi, KacDefaBilinemedi)"
-                    + " Values('" + English + "','" + Turkce + "','" + Okunusu + "','" + Definition + "','" + Example + "',"
+                    + " Values('" + s.English + "','" + s.Turkce + "','" + s.Okunusu + "','" + s.Definition + "','" + s.Example + "',"
                     + KacDefaBilindi.ToString() + "," + KacDefaBilinemedi.ToString()  + " )";
 
             return q;
