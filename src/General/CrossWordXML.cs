@@ -87,39 +87,46 @@ namespace KelimeEzber.General
 			XmlTextReader reader = new XmlTextReader(xmlFilePath+'\\'+xmlFileName);
 			// No external DTD or entity is fetched while reading.
 			reader.XmlResolver=null;
-			while (reader.Read())
-			{	
-				if (reader.NodeType==XmlNodeType.Element)
-				{
-					// Each element kind fills its own array in document order; a 14th element of
-					// one kind throws.
-					switch (String.Intern(reader.Name))
+			// The file is closed even when reading it throws.
+			try
+			{
+				while (reader.Read())
+				{	
+					if (reader.NodeType==XmlNodeType.Element)
 					{
-						case "Bilgi":
+						// Each element kind fills its own array in document order; a 14th element of
+						// one kind throws.
+						switch (String.Intern(reader.Name))
 						{
-							reader.Read();
-							myCrossWordString[i]=reader.Value.Replace("I","i");
-							i++;
-							break;
-						}
-						case "Col":
-						{
-							reader.Read();
-							myColString[k]=reader.Value.Replace("I","i");
-							k++;
-							break;
-						}
-						case "Row":
-						{
-							reader.Read();
-							myRowString[j]=reader.Value.Replace("I","i");
-							j++;
-							break;
+							case "Bilgi":
+							{
+								reader.Read();
+								myCrossWordString[i]=reader.Value.Replace("I","i");
+								i++;
+								break;
+							}
+							case "Col":
+							{
+								reader.Read();
+								myColString[k]=reader.Value.Replace("I","i");
+								k++;
+								break;
+							}
+							case "Row":
+							{
+								reader.Read();
+								myRowString[j]=reader.Value.Replace("I","i");
+								j++;
+								break;
+							}
 						}
 					}
 				}
 			}
-			reader.Close();
+			finally
+			{
+				reader.Close();
+			}
 			reader=null;
 		}
 

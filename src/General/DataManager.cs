@@ -124,6 +124,9 @@ namespace KelimeEzber.General
 			catch(Exception ex)
 			{
 				string er = ex.Message;
+				// A connection opened here is closed on failure too.
+				if (bControl)
+					CloseConn();
 				ErrorMessage("Hata: " + sTableName + " Kayıt üzerindeki işlem gerçekleştirilemedi. \n" + ex.Message);
 				return true;
 			}
@@ -163,6 +166,8 @@ namespace KelimeEzber.General
 			}
 			catch(Exception ex)
 			{
+				if (bControl)
+					CloseConn();
 				sErrorMessage="Hata: " + sTableName + " Kayıtları getirilemiyor. \n" + ex.Message;
 				return null;
 			}
