@@ -83,8 +83,9 @@ namespace KelimeEzber.Tests
 			Assert.True(Ui.Find<PictureBox>(form, "pictureBox_Dogru").Visible);
 			Assert.Contains("Bilindi    :1\n", Result);
 
-			// The last choice, picked wrong, is removed too.
-			do Next(); while (Choices.Items[9].ToString() == Answer);
+			// The last choice, picked wrong, is removed too. The first word, saved with a count, is not asked.
+			Sozluk first = (Sozluk)Ui.Field(form, "mySorulanSozlukRecord");
+			do Next(); while (Choices.Items[9].ToString() == Answer || ((Sozluk)Ui.Field(form, "mySorulanSozlukRecord")).RecordId == first.RecordId);
 			string wrong = Choices.Items[9].ToString();
 			Pick(wrong);
 			Application.DoEvents();
